@@ -1,0 +1,60 @@
+// Plain stand-ins for the Unity engine, Chartboost's SDK and the Android share plug-in,
+// with only the members that src/ calls.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine {
+	public class MonoBehaviour {
+	}
+
+	public static class Time {
+		public static float timeScale = 1;
+	}
+
+	public static class Application {
+		public static string loadedLevelName;
+
+		public static void LoadLevel (string name) {
+			loadedLevelName = name;
+		}
+
+		public static void OpenURL (string url) {
+			Console.WriteLine("Open " + url);
+		}
+	}
+
+	// Int prefs kept in memory for the run.
+	public static class PlayerPrefs {
+		static Dictionary<string, int> ints = new Dictionary<string, int>();
+
+		public static int GetInt (string key) {
+			return ints.GetValueOrDefault(key);
+		}
+
+		public static void SetInt (string key, int value) {
+			ints[key] = value;
+		}
+
+		public static void Save () {
+		}
+	}
+}
+
+namespace UnityEngine.Events {
+}
+
+namespace ChartboostSDK {
+	public class CBLocation {
+	}
+
+	public static class Chartboost {
+		public static event Action<CBLocation> didDismissRewardedVideo;
+	}
+}
+
+// The share sheet: prints what it would share.
+public static class AndroidSocialGate {
+	public static void StartShareIntent (string caption, string message, string image) {
+		Console.WriteLine(caption + ": " + message);
+	}
+}
