@@ -21,7 +21,7 @@ public class NavigationScript : MonoBehaviour {
 	}
 
 	public void ToHighscore () {
-
+		Application.LoadLevel("Highscore");
 	}
 
 
@@ -34,7 +34,7 @@ public class NavigationScript : MonoBehaviour {
 	}
 
 	public void GetMoreLifes () {
-
+		Chartboost.showRewardedVideo(CBLocation.Default);
 	}
 
 
@@ -65,6 +65,7 @@ public class NavigationScript : MonoBehaviour {
 	}
 
 	void didDismissRewardedVideo(CBLocation location) {
+		Replay();
 	}
 	
 }

@@ -45,10 +45,16 @@ namespace UnityEngine.Events {
 
 namespace ChartboostSDK {
 	public class CBLocation {
+		public static CBLocation Default = new CBLocation();
 	}
 
 	public static class Chartboost {
 		public static event Action<CBLocation> didDismissRewardedVideo;
+
+		// Shows nothing: the user closes the video at once.
+		public static void showRewardedVideo (CBLocation location) {
+			didDismissRewardedVideo?.Invoke(location);
+		}
 	}
 }
 
