@@ -19,13 +19,12 @@ namespace UnityEngine {
 		}
 
 		public static void OpenURL (string url) {
-			Console.WriteLine("Open " + url);
+			Console.WriteLine(url);
 		}
 	}
 
-	// Int prefs kept in memory for the run.
 	public static class PlayerPrefs {
-		static Dictionary<string, int> ints = new Dictionary<string, int>();
+		static Dictionary<string, int> ints = new();
 
 		public static int GetInt (string key) {
 			return ints.GetValueOrDefault(key);
